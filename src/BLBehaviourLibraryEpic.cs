@@ -70,12 +70,12 @@ public class BLBehaviourLibraryEpic
 
 	public static bool IsAction(int id)
 	{
-		return (id >= 1 && id <= 13);
+		return (id >= (int)ActionType.StartAnimation && id <= (int)ActionType.Unknown);
 	}
 
 	public static bool IsDecorator(int id)
 	{
-		return (id >= 14 && id <= 21);
+		return (id >= (int)DecoratorType.WhileAlive && id <= (int)DecoratorType.Unknown);
 	}
 
 	public static Tree InstantiateTree(TreeType treeType, IAgent agent)
